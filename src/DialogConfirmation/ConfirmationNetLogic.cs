@@ -21,8 +21,4 @@ public class ConfirmationNetLogic : BaseNetLogic
     {
         Log.Info("Cancel!");
     }
-
-    public ConfirmationNetLogic()
-    {
-    }
 }
